@@ -19,12 +19,12 @@ namespace QQName
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void Form1_Load(object o, EventArgs s)
+        private void Form1_Load(object sender, EventArgs e)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GenerateButton_Click(object o, EventArgs s)
+        private void GenerateButton_Click(object sender, EventArgs e)
         {
             if (this.styleComboBox.Text == StringProtection.StringDecoder.Decode(0))
             {
@@ -41,7 +41,7 @@ namespace QQName
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void LinkLabel_LinkClicked(object o, LinkLabelLinkClickedEventArgs s)
+        private void LinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start(StringProtection.StringDecoder.Decode(64));
         }
