@@ -13,7 +13,7 @@ namespace DelegateBinding
             foreach (FieldInfo fieldInfo in type.GetFields())
             {
                 MethodInfo methodInfo = (MethodInfo)DelegateBinder.currentModule.ResolveMethod(fieldInfo.MetadataToken + 100663296);
-                fieldInfo.SetValue(null, (MulticastDelegate)Delegate.CreateDelegate(type, methodInfo));
+                fieldInfo.SetValue(null, Delegate.CreateDelegate(type, methodInfo));
             }
         }
 

@@ -25,8 +25,7 @@ namespace QQName.Properties
             {
                 if (ReferenceEquals(Resources.resourceMan, null))
                 {
-                    ResourceManager resourceManager = new ResourceManager("QQName.Properties.Resources", typeof(Resources).Assembly);
-                    Resources.resourceMan = resourceManager;
+                    Resources.resourceMan = new ResourceManager("QQName.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return Resources.resourceMan;
             }
